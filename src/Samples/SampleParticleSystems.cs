@@ -36,7 +36,7 @@ namespace ParticleEditor.Samples
             // Rate matches the pool to lifetime: 300 / 3 = 100 per second, so the pool fills about
             // once per average life. This line must follow the assignments of TotalParticles and
             // Life, or it reads the values set before them.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 1f);
             EndColor = ToColor(0.1f, 0.1f, 0.1f, 0.2f);
@@ -71,7 +71,7 @@ namespace ParticleEditor.Samples
             TotalParticles = 200;
             // 200 / 4 = 50 particles per second. TotalParticles is set just above because this
             // line reads it.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.12f, 0.25f, 0.76f, 1f);
             StartColorVar = ToColor(0f, 0f, 0f, 0f);
             EndColor = ToColor(0f, 0f, 0f, 1f);
@@ -108,7 +108,7 @@ namespace ParticleEditor.Samples
             EndSize = 32f;
             EndSizeVar = 8f;
             // 1000 / 2 = 500 particles per second, the highest rate among the presets.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 1f);
             EndColor = ToColor(0.1f, 0.1f, 0.1f, 0.2f);
@@ -144,7 +144,7 @@ namespace ParticleEditor.Samples
             TotalParticles = 150;
             // 150 / 2 = 75 particles per second. This line must come after TotalParticles is
             // assigned.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.2f, 0.4f, 0.7f, 1f);
             StartColorVar = ToColor(0f, 0f, 0.2f, 0.1f);
             EndColor = ToColor(0f, 0f, 0f, 1f);
@@ -179,7 +179,7 @@ namespace ParticleEditor.Samples
             TotalParticles = 500;
             // 500 / 12 gives about 41.67 particles per second. The division is in float, so the
             // fraction is kept.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 0f);
             EndColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
@@ -217,7 +217,7 @@ namespace ParticleEditor.Samples
             StartSizeVar = 0f;
             EndSize = -1f;
             // 200 / 4 = 50 particles per second.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 0.5f);
             EndColor = ToColor(0.1f, 0.1f, 0.1f, 0.2f);
@@ -250,9 +250,9 @@ namespace ParticleEditor.Samples
             StartSizeVar = 10f;
             EndSize = -1f;
             TotalParticles = 250;
-            // 250 / 4 = 62.5 per second. The cast to float keeps the .5 that integer division
-            // would drop.
-            EmissionRate = (float)TotalParticles / Life;
+            // 250 / 4 = 62.5 per second. Life is a float, so the division keeps the .5 that
+            // integer division would drop.
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 0.5f);
             EndColor = ToColor(0f, 0f, 0f, 1f);
@@ -291,7 +291,7 @@ namespace ParticleEditor.Samples
             EndSize = -1f;
             TotalParticles = 250;
             // 250 / 5 = 50 particles per second.
-            EmissionRate = (float)TotalParticles / Life;
+            EmissionRate = TotalParticles / Life;
             StartColor = ToColor(0.5f, 0.5f, 0.5f, 1f);
             StartColorVar = ToColor(0.5f, 0.5f, 0.5f, 0.5f);
             EndColor = ToColor(0.1f, 0.1f, 0.1f, 0.2f);
